@@ -55,7 +55,7 @@ namespace PddKeFu
                     int offsetbg = 0;
                     while (true)
                     {
-                        string paramsbq = "https://s.kwaixiaodian.com/rest/app/tts/ks/logistics/package/order/list";
+                        string paramsbq = Helper.GetValue("BackOffice_Url") + "/rest/app/tts/ks/logistics/package/order/list";
 
                         // moduleDataList is an array of strings that are themselves JSON, so the
                         // inner quotes are escaped twice. Start and end go in as millisecond
@@ -78,7 +78,7 @@ namespace PddKeFu
                             {
                                 string oidbc = packagemodel.data[0].data[k4].oid.ToString();
 
-                                string ssjkbc = "http://sms-service.example/kuaishou/index.php/index/Order/addGoodEvaluateSms";
+                                string ssjkbc = Helper.GetValue("SmsService_Url") + "/kuaishou/index.php/index/Order/addGoodEvaluateSms";
 
                                 // The SMS service receives only the order id, as a form field.
                                 string sspbasebc = "oid="+oidbc;
@@ -227,8 +227,8 @@ namespace PddKeFu
             string mobile="";
             try
             {
-                string oderPhone = "https://s.kwaixiaodian.com/rest/app/tts/ks/logistics/get/realTime?logisticsId=" + logid;
-                string referer = "https://s.kwaixiaodian.com/zone-origin/order/detail?id="+ oid;
+                string oderPhone = Helper.GetValue("BackOffice_Url") + "/rest/app/tts/ks/logistics/get/realTime?logisticsId=" + logid;
+                string referer = Helper.GetValue("BackOffice_Url") + "/zone-origin/order/detail?id="+ oid;
 
                 string result1 = HttpHelper.HttpGetlog(oderPhone, "", "", cookie, referer);
                 OrderInfoModel orderInfoModel= JsonConvert.DeserializeObject<OrderInfoModel>(result1);
