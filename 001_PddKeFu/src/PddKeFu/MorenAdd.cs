@@ -72,7 +72,7 @@ namespace PddKeFu
 
                     int ress = Common.Helper.Ins_MorenThesaurus_Info(auto_Thesaurus);
 
-                    if (ress > 1)
+                    if (ress > 0)
                     {
                         MessageBox.Show("添加成功");
                         qieHuanload();
