@@ -3,7 +3,7 @@
 review-SMS service, which can't be reached here. It is not either of them: it serves just the
 two calls Form2 makes, from a packages file, on 127.0.0.1.
 
-    python3 standin_server.py PACKAGES.json SMS_RECORD.txt [PORT]
+    python3 standin_server.py PACKAGES.json SMS_RECORD.txt PORT
 
 PACKAGES.json is a list of {"cookie": ..., "oid": ..., "sendTime": ...}; a package belongs to
 the shop whose Cookie header equals its cookie. Every order id posted to the SMS call is
@@ -59,7 +59,7 @@ def package_page(cookie, request):
 if __name__ == "__main__":
     with open(sys.argv[1]) as f:
         PACKAGES = json.load(f)
-    server = HTTPServer(("127.0.0.1", int(sys.argv[3]) if len(sys.argv) > 3 else 0), Handler)
+    server = HTTPServer(("127.0.0.1", int(sys.argv[3])), Handler)
     server.record = sys.argv[2]
     print("http://127.0.0.1:%d" % server.server_port, flush=True)
     server.serve_forever()

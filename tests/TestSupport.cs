@@ -1,4 +1,5 @@
 using Microsoft.Data.Sqlite;
+using PddKeFu.Common;
 using System;
 using System.IO;
 using Xunit;
@@ -25,10 +26,9 @@ static class TestSupport
 
     public static void Execute(string db, string sql, params object[] values)
     {
-        using (SqliteConnection conn = new SqliteConnection("Data Source=" + db))
+        using (SqliteConnection conn = SQLiteHelper.Open(db))
         using (SqliteCommand cmd = new SqliteCommand(sql, conn))
         {
-            conn.Open();
             for (int i = 0; i < values.Length; i++) cmd.Parameters.AddWithValue("@p" + i, values[i]);
             cmd.ExecuteNonQuery();
         }
