@@ -6,7 +6,8 @@ two calls Form2 makes, from a packages file, on 127.0.0.1.
     python3 standin_server.py PACKAGES.json SMS_RECORD.txt PORT
 
 PACKAGES.json is a list of {"cookie": ..., "oid": ..., "sendTime": ...}; a package belongs to
-the shop whose Cookie header equals its cookie. Every order id posted to the SMS call is
+the shop whose Cookie header equals its cookie. A cookie that no package carries is refused, as a
+lapsed login is, with an error reply that holds no data. Every order id posted to the SMS call is
 appended as a line to SMS_RECORD.txt and printed. The first line printed is the address served.
 """
 import json
@@ -45,6 +46,8 @@ class Handler(BaseHTTPRequestHandler):
 
 
 def package_page(cookie, request):
+    if not any(p["cookie"] == cookie for p in PACKAGES):
+        return {"result": 109, "error_msg": "not logged in"}
     module = json.loads(request["moduleDataList"][0])
     param, page = module["param"], module["pageInfo"]
     shop = [p for p in PACKAGES if p["cookie"] == cookie

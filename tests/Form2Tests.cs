@@ -10,13 +10,13 @@ using Xunit;
 public class Form2Tests
 {
     [Fact]
-    public void LoadSendsEveryOrderIdInTheEightDayWindowOnceForEachShop()
+    public void LoadSendsEveryOrderIdInTheEightDayWindowOnceForEachShopPastOneWhoseLoginLapsed()
     {
         // The timestamps count milliseconds from 1970-01-01 08:00.
         Assert.Equal("86400000", Form2.GetTimeStamp2_shiwei(new DateTime(1970, 1, 2, 8, 0, 0)));
 
         string db = TestSupport.NewDatabase("Dp.sqlite", "Dp.sql");
-        TestSupport.Execute(db, "insert into Dp_Info (shopname, shopid, cookie) values ('A', '1', @p0), ('B', '2', @p1)", "sid=a", "sid=b");
+        TestSupport.Execute(db, "insert into Dp_Info (shopname, shopid, cookie) values ('A', '1', @p0), ('Lapsed', '3', @p1), ('B', '2', @p2)", "sid=a", "sid=old", "sid=b");
 
         long start = long.Parse(Form2.GetTimeStamp2_shiwei(DateTime.Today.AddDays(-7)));
         var packages = new List<object>();

@@ -70,9 +70,11 @@ namespace PddKeFu
                         Helper.WaitFor(300);
                         packagemodel packagemodel = JsonConvert.DeserializeObject<packagemodel>(result1);
 
-                        // An empty page ends paging for this shop. Every non-empty page is sent,
-                        // and then the next offset is requested.
-                        if (packagemodel.data[0].data.Length > 0)
+                        // An empty page, or an error reply without data such as a lapsed cookie
+                        // gets, ends paging for this shop. Every non-empty page is sent, and then
+                        // the next offset is requested.
+                        if (packagemodel != null && packagemodel.data != null && packagemodel.data.Length > 0
+                            && packagemodel.data[0].data != null && packagemodel.data[0].data.Length > 0)
                         {
                             for (int k4 = 0; k4 < packagemodel.data[0].data.Length; k4++)
                             {
