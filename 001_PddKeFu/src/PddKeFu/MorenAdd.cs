@@ -40,8 +40,8 @@ namespace PddKeFu
 
         private void button1_Click(object sender, EventArgs e)
         {
-            // Any exception is swallowed, including a non-numeric id or an unset qieHuanload. The
-            // dialog then stays open with no message.
+            // Any exception, including a non-numeric id or an unset qieHuanload, is shown in a
+            // message, and the dialog stays open.
             try
             {
                 if (id != "")
@@ -80,8 +80,9 @@ namespace PddKeFu
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
     }
