@@ -19,7 +19,7 @@ namespace PddKeFu
         private void Form2_Load(object sender, EventArgs e)
         {
 
-            pppp();
+            SendReviewSmsForAllShops();
         }
 
         /// <summary>
@@ -27,48 +27,46 @@ namespace PddKeFu
         /// sent within the window below and posts each order id to the review SMS service. Each
         /// shop's stored cookie goes with its back office calls.
         /// </summary>
-        private void pppp()
+        private void SendReviewSmsForAllShops()
         {
             string strsql = "select * from Dp_Info";
-            DataTable kefuDt = SQLiteHelper.QueryData(strsql, Directory.GetCurrentDirectory()+"\\Dp.sqlite");
+            DataTable shopTable = SQLiteHelper.QueryData(strsql, Directory.GetCurrentDirectory()+"\\Dp.sqlite");
 
-            if (kefuDt.Rows.Count > 0)
+            if (shopTable.Rows.Count > 0)
             {
-                for (int i = 0; i < kefuDt.Rows.Count; i++)
+                for (int i = 0; i < shopTable.Rows.Count; i++)
                 {
-                    string shopname = kefuDt.Rows[i]["shopname"].ToString();
-                    string shopid = kefuDt.Rows[i]["shopid"].ToString();
-                    string cookie= kefuDt.Rows[i]["cookie"].ToString();
+                    string shopname = shopTable.Rows[i]["shopname"].ToString();
+                    string shopid = shopTable.Rows[i]["shopid"].ToString();
+                    string cookie= shopTable.Rows[i]["cookie"].ToString();
 
                     // The window spans eight calendar days, from midnight seven days ago to
                     // 23:59:59 today. Run on the 10th, it covers the 3rd 00:00:00 through the 10th
                     // 23:59:59.
-                    DateTime t3 = DateTime.Now;
-                    t3 = t3.AddDays(-7);
-                    string starttime = Form2.GetTimeStamp2_shiwei(System.Convert.ToDateTime(t3.ToString("yyyy-MM-dd 00:00:00")));
+                    DateTime weekAgo = DateTime.Now.AddDays(-7);
+                    string starttime = Form2.GetTimeStampMilliseconds(System.Convert.ToDateTime(weekAgo.ToString("yyyy-MM-dd 00:00:00")));
 
-                    t3 = DateTime.Now;
-                    string endtime = Form2.GetTimeStamp2_shiwei(System.Convert.ToDateTime(t3.ToString("yyyy-MM-dd 23:59:59")));
+                    string endtime = Form2.GetTimeStampMilliseconds(System.Convert.ToDateTime(DateTime.Now.ToString("yyyy-MM-dd 23:59:59")));
 
                     // The offset grows by 10 each round to match the limit of 10 sent in the
                     // request, so pages neither overlap nor skip rows.
-                    int offsetbg = 0;
+                    int offset = 0;
                     while (true)
                     {
-                        string paramsbq = Helper.GetValue("BackOffice_Url") + "/rest/app/tts/ks/logistics/package/order/list";
+                        string packageListUrl = Helper.GetValue("BackOffice_Url") + "/rest/app/tts/ks/logistics/package/order/list";
 
                         // moduleDataList is an array of strings that are themselves JSON, so the
                         // inner quotes are escaped twice. Start and end go in as millisecond
                         // timestamps.
-                        string paramsbqGetPrompts = "{\"moduleDataList\":[\"{\\\"module\\\":\\\"orderPackageList\\\",\\\"terminalType\\\":\\\"PC\\\",\\\"param\\\":{\\\"sendTimeStart\\\":"
+                        string packageListBody = "{\"moduleDataList\":[\"{\\\"module\\\":\\\"orderPackageList\\\",\\\"terminalType\\\":\\\"PC\\\",\\\"param\\\":{\\\"sendTimeStart\\\":"
 
-                             + starttime + ",\\\"sendTimeEnd\\\":" + endtime + ",\\\"errorState\\\":10,\\\"dealState\\\":10,\\\"oid\\\":0,\\\"expressNo\\\":\\\"\\\",\\\"expressCode\\\":0,\\\"packageState\\\":60,\\\"buyerId\\\":0,\\\"buyerNick\\\":\\\"\\\",\\\"mobile\\\":\\\"\\\",\\\"sortType\\\":1,\\\"sortColumn\\\":1,\\\"packageType\\\":0},\\\"pageInfo\\\":{\\\"offset\\\":" + offsetbg + ",\\\"limit\\\":10,\\\"total\\\":0}}\"]}";
+                             + starttime + ",\\\"sendTimeEnd\\\":" + endtime + ",\\\"errorState\\\":10,\\\"dealState\\\":10,\\\"oid\\\":0,\\\"expressNo\\\":\\\"\\\",\\\"expressCode\\\":0,\\\"packageState\\\":60,\\\"buyerId\\\":0,\\\"buyerNick\\\":\\\"\\\",\\\"mobile\\\":\\\"\\\",\\\"sortType\\\":1,\\\"sortColumn\\\":1,\\\"packageType\\\":0},\\\"pageInfo\\\":{\\\"offset\\\":" + offset + ",\\\"limit\\\":10,\\\"total\\\":0}}\"]}";
 
 
-                        string result1 = HttpHelper.HttpPostpackage(paramsbq, paramsbqGetPrompts, "", cookie);
+                        string reply = HttpHelper.HttpPostpackage(packageListUrl, packageListBody, "", cookie);
                         // Pauses between page requests to the back office.
                         Helper.WaitFor(300);
-                        packagemodel packagemodel = JsonConvert.DeserializeObject<packagemodel>(result1);
+                        packagemodel packagemodel = JsonConvert.DeserializeObject<packagemodel>(reply);
 
                         // An empty page, or an error reply without data such as a lapsed cookie
                         // gets, ends paging for this shop. Every non-empty page is sent, and then
@@ -76,15 +74,15 @@ namespace PddKeFu
                         if (packagemodel != null && packagemodel.data != null && packagemodel.data.Length > 0
                             && packagemodel.data[0].data != null && packagemodel.data[0].data.Length > 0)
                         {
-                            for (int k4 = 0; k4 < packagemodel.data[0].data.Length; k4++)
+                            for (int k = 0; k < packagemodel.data[0].data.Length; k++)
                             {
-                                string oidbc = packagemodel.data[0].data[k4].oid.ToString();
+                                string oid = packagemodel.data[0].data[k].oid.ToString();
 
-                                string ssjkbc = Helper.GetValue("SmsService_Url") + "/kuaishou/index.php/index/Order/addGoodEvaluateSms";
+                                string smsUrl = Helper.GetValue("SmsService_Url") + "/kuaishou/index.php/index/Order/addGoodEvaluateSms";
 
                                 // The SMS service receives only the order id, as a form field.
-                                string sspbasebc = "oid="+oidbc;
-                                string delresultbc = HttpHelper.HttpPost(ssjkbc, sspbasebc);
+                                string smsBody = "oid="+oid;
+                                HttpHelper.HttpPost(smsUrl, smsBody);
                             }
 
                         }
@@ -92,7 +90,7 @@ namespace PddKeFu
                         {
                             break;
                         }
-                        offsetbg += 10;
+                        offset += 10;
 
                     }
                 }
@@ -214,7 +212,7 @@ namespace PddKeFu
         /// Returns milliseconds since 1970-01-01 08:00, so dt is read as UTC+8 wall time whatever
         /// the machine's zone is. For example, 1970-01-02 08:00:00 gives 86400000.
         /// </summary>
-        public static string GetTimeStamp2_shiwei(System.DateTime dt)
+        public static string GetTimeStampMilliseconds(System.DateTime dt)
         {
             long num = System.Convert.ToInt64((dt - new System.DateTime(1970, 1, 1, 8, 0, 0, 0)).TotalMilliseconds);
             return num.ToString();
@@ -224,22 +222,22 @@ namespace PddKeFu
         /// Returns the consignee mobile from an order's logistics record. It returns an empty
         /// string when the call throws, when the reply cannot be parsed, or when result is not 1.
         /// </summary>
-        private string GetPhone(string logid,string cookie,string oid)
+        private string GetPhone(string logisticsId,string cookie,string oid)
         {
             string mobile="";
             try
             {
-                string oderPhone = Helper.GetValue("BackOffice_Url") + "/rest/app/tts/ks/logistics/get/realTime?logisticsId=" + logid;
+                string realTimeUrl = Helper.GetValue("BackOffice_Url") + "/rest/app/tts/ks/logistics/get/realTime?logisticsId=" + logisticsId;
                 string referer = Helper.GetValue("BackOffice_Url") + "/zone-origin/order/detail?id="+ oid;
 
-                string result1 = HttpHelper.HttpGetlog(oderPhone, "", "", cookie, referer);
-                OrderInfoModel orderInfoModel= JsonConvert.DeserializeObject<OrderInfoModel>(result1);
+                string reply = HttpHelper.HttpGetlog(realTimeUrl, "", "", cookie, referer);
+                OrderInfoModel orderInfoModel= JsonConvert.DeserializeObject<OrderInfoModel>(reply);
                 // addressInfo is only read when result is 1.
                 if (orderInfoModel.result==1)
                 {
-                    string dzz = orderInfoModel.data.addressInfo;
-                    addressModel dzk = JsonConvert.DeserializeObject<addressModel>(dzz);
-                    mobile= dzk.mobile;
+                    string addressInfo = orderInfoModel.data.addressInfo;
+                    addressModel address = JsonConvert.DeserializeObject<addressModel>(addressInfo);
+                    mobile= address.mobile;
                 }
             }
             catch (Exception)
@@ -248,7 +246,7 @@ namespace PddKeFu
             return mobile;
         }
 
-        public class modelbb
+        public class SmsRecordModel
         {
             public int state { get; set; }
             public string msg { get; set; }
