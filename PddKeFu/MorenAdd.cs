@@ -28,8 +28,7 @@ namespace PddKeFu
             // parsed number rather than the raw text.
             if (id != "" && int.TryParse(id, out idValue))
             {
-                DataTable dt = new DataTable();
-                dt = Common.SQLiteHelper.QueryData("select * from MorenThesaurus_Info where id='" + idValue + "' ", Common.Helper.GetValue("MorenThesaurus_Db"));
+                DataTable dt = Common.SQLiteHelper.QueryData("select * from MorenThesaurus_Info where id='" + idValue + "' ", Common.Helper.GetValue("MorenThesaurus_Db"));
 
                 if (dt.Rows.Count>0)
                 {
@@ -53,8 +52,8 @@ namespace PddKeFu
                     auto_Thesaurus.ReplyMessage = textBox1.Text.Replace("\r\n", "").Replace("<br/>", "");
                     auto_Thesaurus.ShopName = "";
 
-                    var reslten = Common.Helper.Up_MorenThesaurus_Info(auto_Thesaurus);
-                    if (reslten != 0)
+                    var rows = Common.Helper.Up_MorenThesaurus_Info(auto_Thesaurus);
+                    if (rows != 0)
                     {
                         MessageBox.Show("修改成功");
                         // Lets the opener reload before this dialog closes. The opener must assign
@@ -70,9 +69,9 @@ namespace PddKeFu
                     auto_Thesaurus.ReplyMessage = textBox1.Text;
                     auto_Thesaurus.ShopName = "";
 
-                    int ress = Common.Helper.Ins_MorenThesaurus_Info(auto_Thesaurus);
+                    int rows = Common.Helper.Ins_MorenThesaurus_Info(auto_Thesaurus);
 
-                    if (ress > 0)
+                    if (rows > 0)
                     {
                         MessageBox.Show("添加成功");
                         qieHuanload();
